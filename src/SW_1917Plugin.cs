@@ -1,0 +1,29 @@
+using BepInEx;
+using BepInEx.Logging;
+using System.Reflection;
+using BepInEx.Configuration;
+using UnityEngine;
+using OtherLoader;
+using System.IO;
+using UnityEngine.AI;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+namespace Wellenor.SW_1917 {
+    [BepInPlugin( MyPluginInfo.PLUGIN_GUID, MyPluginInfo.PLUGIN_NAME, MyPluginInfo.PLUGIN_VERSION )]
+    [BepInDependency( "pro.tremwil.sodalitemods.sodaliteloader", "") ]
+    [BepInDependency( "Sinai-OtherLoader", "")]
+    public partial class SW_1917Plugin: BaseUnityPlugin {
+        public SW_1917Plugin() {
+        }
+        static SW_1917Plugin() {
+            // Runs once, before any instance, so BasePath is already set when Awake uses it; it
+            // holds the folder containing this plugin's assembly.
+            BasePath = Path.GetDirectoryName( Assembly.GetExecutingAssembly().Location );
+        }
+        void Awake() => LoadAssets();
+        /// <summary>
+        /// The "sw1917" argument and empty strings are passed as they stand.
+        /// </summary>
+        void LoadAssets() => OtherLoader.OtherLoader.RegisterDirectLoad( BasePath, "Wellenor.SW_1917", "", "", "sw1917", "" );
+    }
+}
