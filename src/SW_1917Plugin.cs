@@ -13,6 +13,7 @@ namespace Wellenor.SW_1917 {
     [BepInDependency( "pro.tremwil.sodalitemods.sodaliteloader", "") ]
     [BepInDependency( "Sinai-OtherLoader", "")]
     public partial class SW_1917Plugin: BaseUnityPlugin {
+        static string BasePath;
         public SW_1917Plugin() {
         }
         static SW_1917Plugin() {
