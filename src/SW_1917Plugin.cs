@@ -23,7 +23,7 @@ namespace Wellenor.SW_1917 {
         }
         void Awake() => LoadAssets();
         /// <summary>
-        /// The "sw1917" argument and empty strings are passed as they stand.
+        /// Has OtherLoader load the "sw1917" asset bundle from BasePath.
         /// </summary>
         void LoadAssets() => OtherLoader.OtherLoader.RegisterDirectLoad( BasePath, "Wellenor.SW_1917", "", "", "sw1917", "" );
     }
