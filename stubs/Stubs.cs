@@ -1,11 +1,11 @@
 // Stand-ins for Unity, BepInEx and OtherLoader, which no registry here serves.
 using System;
 namespace UnityEngine { public class MonoBehaviour { } }
-namespace UnityEngine.AI { class _ { } }
-namespace UnityEngine.EventSystems { class _ { } }
-namespace UnityEngine.UI { class _ { } }
-namespace BepInEx.Logging { class _ { } }
-namespace BepInEx.Configuration { class _ { } }
+namespace UnityEngine.AI { }
+namespace UnityEngine.EventSystems { }
+namespace UnityEngine.UI { }
+namespace BepInEx.Logging { }
+namespace BepInEx.Configuration { }
 namespace BepInEx {
     public class BaseUnityPlugin: UnityEngine.MonoBehaviour { }
     public class BepInPlugin: Attribute {
